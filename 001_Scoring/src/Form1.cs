@@ -12,7 +12,7 @@ namespace Scoring
             // Creates the target PictureBox, so it must run before target.Image is assigned below.
             InitializeComponent();
             // load the bart.bmp into the target PictureBox
-            target.Image = Image.FromFile(@"C:\Users\alexa\OneDrive\Desktop\Capstone26\code\genetic algorithm\scoring\Scoring\bart.bmp");
+            target.Image = Image.FromFile("bart.bmp");
             Console.WriteLine("target, width: " + target.Image.Width.ToString());
             Console.WriteLine("target, height: " + target.Image.Height.ToString());
         }

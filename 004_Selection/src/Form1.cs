@@ -22,7 +22,7 @@ namespace Selection
 
             // The target image sets the size every Individual is built at, so it has to be loaded
             // before the population is created.
-            pbTarget.Image = Image.FromFile(@"C:\Users\demo\OneDrive\Desktop\Capstone26\code\genetic algorithm\selection\Selection\balloons.bmp");
+            pbTarget.Image = Image.FromFile("balloons.bmp");
             targetImage = pbTarget.Image;
             width = pbTarget.Image.Width;
             height = pbTarget.Image.Height;

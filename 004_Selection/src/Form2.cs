@@ -49,12 +49,12 @@ namespace Selection
             tbBest.Text = (best).ToString();
             tbM.Text = mutate.ToString();
             tbC.Text = crossover.ToString();
-            target = Image.FromFile(@"C:\Users\demo\OneDrive\Desktop\Capstone26\code\genetic algorithm\selection\Selection\balloons.bmp");
+            target = Image.FromFile("balloons.bmp");
             pbGen1.Image = target;
             targetBitmap = (Bitmap)target;
             width = targetBitmap.Width;
             height = targetBitmap.Height;
-            string imageName = Path.GetFileNameWithoutExtension($@"C:\Users\demo\OneDrive\Desktop\Capstone26\code\genetic algorithm\selection\Selection\balloons.bmp");
+            string imageName = Path.GetFileNameWithoutExtension("balloons.bmp");
             Console.WriteLine($"file without extension: {imageName}" + DateTime.Now);
         }
 
@@ -107,7 +107,13 @@ namespace Selection
             // Any later run builds a fresh random population, so evolution restarts rather than
             // continuing.
             var running = RunningAlg(progress, token);
-            await running;
+            try
+            {
+                await running;
+            }
+            catch (OperationCanceledException)
+            {
+            }
             genBtn.Enabled = true;
             current = DateTime.Now;
 
@@ -183,7 +189,7 @@ namespace Selection
                 }
 
                 // Cancellation is checked once per generation, after it has been built. The
-                // OperationCanceledException surfaces at the await in generationsClick.
+                // OperationCanceledException is caught at the await in generationsClick.
                 token.ThrowIfCancellationRequested();
                 // Yielding briefly lets queued progress updates and the cancel click run between
                 // generations.
@@ -206,7 +212,7 @@ namespace Selection
                 // snapshots are not overwritten.
                 if(j % 50 == 0)
                 {
-                    string pathString = System.Environment.CurrentDirectory.ToString() + "ballons" + genCount + ".png";
+                    string pathString = Path.Combine(System.Environment.CurrentDirectory.ToString(), "ballons" + genCount + ".png");
                     genNext[0].TheImage.Save(pathString, ImageFormat.Png);
 
                 }
@@ -261,6 +267,7 @@ namespace Selection
 
                 genNext[index2] = new Individual(width, height);
                 SelectParents();
+                genNext[index2].crossoverIndividual(genCur[parentA], genCur[parentB], target);
                 index2++;
             }
 

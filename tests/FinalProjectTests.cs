@@ -158,7 +158,8 @@ namespace Tests
         {
             using (SelectParams form = Open())
             {
-                string score = null, stillRunning = null;
+                string score = null, lastBest = null;
+                bool runStayedOpen = false;
                 string[] figures = null;
                 Image best = null, shown = null;
                 OnRun(run =>
@@ -171,17 +172,18 @@ namespace Tests
                         figures = new[] { "tbxIndividuals", "tbxPolygons", "tbxBest", "tbxMutants", "tbxCrossovers", "tbxTotalGens", "tbxTotalTime" }
                             .Select(name => Ui.Text(done, name)).ToArray();
                         shown = Ui.Find<PictureBox>(done, "pbBest").Image;
-                        stillRunning = Ui.Text(done, "tbxLastBest");
+                        lastBest = Ui.Text(done, "tbxLastBest");
                         done.Close();
                     });
                     Ui.Click(run, "btnCancel");
-                    Assert.True(run.Visible);
+                    runStayedOpen = run.Visible;
                     run.Close();
                 });
                 Ui.Click(form, "btnStart");
 
                 Assert.Equal(new[] { "10", "3", "2", "4", "4", "0", "00:00:00" }, figures);
-                Assert.Equal(score, stillRunning);
+                Assert.Equal(score, lastBest);
+                Assert.True(runStayedOpen);
                 Assert.Same(best, shown);
                 Assert.True(form.Visible);
             }

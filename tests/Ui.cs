@@ -17,6 +17,7 @@ namespace Tests
     static class Ui
     {
         public static readonly List<Exception> Errors = new List<Exception>();
+        static readonly List<System.Windows.Forms.Timer> Timers = new List<System.Windows.Forms.Timer>();
 
         static Ui()
         {
@@ -32,6 +33,9 @@ namespace Tests
             Environment.CurrentDirectory = dir;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Errors.Clear();
+            // an earlier test's answer that found no form must not act on this test's forms
+            Timers.ForEach(timer => timer.Dispose());
+            Timers.Clear();
             return dir;
         }
 
@@ -61,6 +65,7 @@ namespace Tests
         public static void Click(Control root, string name)
         {
             Find<Button>(root, name).PerformClick();
+            Assert.Empty(Errors);
         }
 
         public static object Field(object owner, string name)
@@ -82,21 +87,39 @@ namespace Tests
         }
 
         // Once a visible form that matches opens (a modal one too) and has settled for a tick,
-        // act on it.
+        // act on it, and again on each tick while it stays open: a file dialog can miss its
+        // first answer. An act that throws, or a form still open 20 s on, closes the form and
+        // leaves the error for the click that opened it.
         public static void OnOpen(Func<Form, bool> match, Action<Form> act)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Timers.Add(timer);
             Form seen = null;
+            DateTime end = DateTime.MaxValue;
             timer.Tick += (s, e) =>
             {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
+                if (form != seen && end != DateTime.MaxValue)
+                    timer.Stop();
                 if (form == null || form != seen)
                 {
                     seen = form;
                     return;
                 }
+                if (end == DateTime.MaxValue)
+                    end = DateTime.Now.AddSeconds(20);
                 timer.Stop();
-                act(form);
+                try
+                {
+                    Assert.True(DateTime.Now < end, "\"" + form.Text + "\" was not answered");
+                    act(form);
+                    timer.Start();
+                }
+                catch (Exception error)
+                {
+                    Errors.Add(error);
+                    form.Close();
+                }
             };
             timer.Start();
         }

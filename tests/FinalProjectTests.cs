@@ -154,18 +154,21 @@ namespace Tests
         }
 
         [Fact]
-        public void CancelOpensTheDoneFormWithTheRunsFigures()
+        public void CancelStopsTheRunAndOpensTheDoneFormWithItsFigures()
         {
             using (SelectParams form = Open())
             {
-                string score = null, lastBest = null;
-                bool runStayedOpen = false;
-                string[] figures = null;
-                Image best = null, shown = null;
+                string lastBest = null, generations = null;
+                bool runStayedOpen = false, beginEnabled = false;
+                string[] figures = null, expected = null;
+                Individual best = null;
+                Image shown = null;
                 OnRun(run =>
                 {
-                    score = Ui.Text(run, "tbxBestScore");
-                    best = Ui.Find<PictureBox>(run, "pbBest").Image;
+                    Ui.Click(run, "button");
+                    Ui.PumpUntil(() => int.Parse(Ui.Text(run, "tbxGenerations")) >= 3);
+                    expected = new[] { "10", "3", "2", "4", "4", Ui.Text(run, "tbxGenerations"), Ui.Text(run, "tbxTimeElapsed") };
+                    best = ((Individual[])Ui.Field(run, "currentPopulation"))[0];
                     Ui.Dismiss();
                     OnDone(done =>
                     {
@@ -176,15 +179,22 @@ namespace Tests
                         done.Close();
                     });
                     Ui.Click(run, "btnCancel");
+                    // a run that goes on adds generations meanwhile
+                    DateTime until = DateTime.Now.AddMilliseconds(300);
+                    Ui.PumpUntil(() => DateTime.Now > until);
+                    generations = Ui.Text(run, "tbxGenerations");
+                    beginEnabled = Ui.Find<Button>(run, "button").Enabled;
                     runStayedOpen = run.Visible;
                     run.Close();
                 });
                 Ui.Click(form, "btnStart");
 
-                Assert.Equal(new[] { "10", "3", "2", "4", "4", "0", "00:00:00" }, figures);
-                Assert.Equal(score, lastBest);
+                Assert.Equal(expected, figures);
+                Assert.Equal(expected[5], generations);
+                Assert.True(beginEnabled);
+                Assert.Equal(best.Score.ToString(), lastBest);
                 Assert.True(runStayedOpen);
-                Assert.Same(best, shown);
+                Assert.Same(best.TheImage, shown);
                 Assert.True(form.Visible);
             }
         }

@@ -96,8 +96,8 @@ namespace final_project
         }
 
         /// <summary>
-        /// As an async void handler, an exception thrown by the awaited run, including a
-        /// cancellation, is not caught here.
+        /// A cancellation thrown by the awaited run is caught here, so BEGIN comes back and a
+        /// later BEGIN goes on from the current population.
         /// </summary>
         private async void ButtonClick(object sender, EventArgs e)
         {
@@ -110,17 +110,34 @@ namespace final_project
             var token = cancel.Token;
 
             var running = RunningAlgorithm(token);
-            await running;
+            try
+            {
+                await running;
+            }
+            catch (OperationCanceledException)
+            {
+            }
 
             button.Enabled = true;
         }
 
         /// <summary>
-        /// The cancel button opens the done form directly and does not signal the token.
+        /// The cancel button signals the run's token, if BEGIN made one, and opens the done form.
         /// </summary>
         private void cancelClick(object sender, EventArgs e)
         {
+            cancel?.Cancel();
             OpenDoneForm();
+        }
+
+        /// <summary>
+        /// Closing the window stops a run that is still going, so it does not go on behind
+        /// SelectParams.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            cancel?.Cancel();
+            base.OnFormClosed(e);
         }
 
         // RUNNING THE ALGORITHM ==========================================
@@ -203,8 +220,9 @@ namespace final_project
                 // Add delay, check for cancellation
                 token.ThrowIfCancellationRequested();
                 // Awaiting a short delay returns control to the UI thread so the text boxes and
-                // picture boxes can repaint between generations.
-                await Task.Delay(5);
+                // picture boxes can repaint between generations; CANCEL, clicked meanwhile, ends
+                // the run at this await.
+                await Task.Delay(5, token);
 
                 // Sort next pop for fitness ranking
                 SortArray(nextPopulation);
@@ -365,6 +383,8 @@ namespace final_project
             algorithmForm.ElapsedTime = elapsedTime;
 
             algorithmForm.ShowDialog();
+            // Disposed here, as Mono would otherwise finalize it at exit, after GDI+ is gone.
+            algorithmForm.Dispose();
             // The flag is forwarded so the caller can tell a full close from a return to the
             // previous form.
             if (algorithmForm.ClosedForm) { 

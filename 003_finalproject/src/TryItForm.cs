@@ -70,6 +70,8 @@ namespace final_project
 
             Hide();
             runForm.ShowDialog();
+            // Disposed here, as Mono would otherwise finalize it at exit, after GDI+ is gone.
+            runForm.Dispose();
             // CLOSE ON THE DONE FORM ENDS THE PROGRAM, ANY OTHER CLOSE COMES BACK HERE
             if (runForm.ClosedForm)
                 Close();

@@ -99,10 +99,11 @@ namespace Tests
             timer.Tick += (s, e) =>
             {
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && match(f));
-                if (form != seen && end != DateTime.MaxValue)
-                    timer.Stop();
                 if (form == null || form != seen)
                 {
+                    // answered and closed
+                    if (end != DateTime.MaxValue)
+                        timer.Stop();
                     seen = form;
                     return;
                 }

@@ -65,6 +65,9 @@ namespace Tests
                 Assert.Equal("500", Ui.Text(form, "tbScore"));
                 form.scoreV4(target, other);
                 Assert.Equal("6800", Ui.Text(form, "tbScore"));
+                // 765 times the area of 1681, summed over 1681 pixels, is past int's range
+                form.scoreV4(Ui.Solid(41, 41, Color.White), Ui.Solid(41, 41, Color.Black));
+                Assert.Equal("2161707165", Ui.Text(form, "tbScore"));
             }
         }
     }

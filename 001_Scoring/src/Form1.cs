@@ -137,7 +137,9 @@ namespace Scoring
 
             Color targetColor;
             Color toScoreColor;
-            int score = 0;
+            // Every pixel's difference is weighted by the area, so the sum outgrows an int: a
+            // 100x100 image with a difference of 40 sums to 4,000,000,000.
+            long score = 0;
        
             // The loops use the target's size, so toScoreImage must be at least as wide and tall
             // or GetPixel throws ArgumentOutOfRangeException.
@@ -150,7 +152,7 @@ namespace Scoring
 
                     score += (Math.Abs(targetColor.R - toScoreColor.R)
                               + Math.Abs(targetColor.G - toScoreColor.G)
-                              + Math.Abs(targetColor.B - toScoreColor.B)) * (width * height);
+                              + Math.Abs(targetColor.B - toScoreColor.B)) * ((long)width * height);
                     // Runs once per pixel, so the output grows with the image area.
                     Console.WriteLine("current score: " + score.ToString()); 
                 }   
@@ -166,9 +168,11 @@ namespace Scoring
          
             // call the constructor to create an instance of the Individual/Chromosome test
             test = new Individual(target.Image.Width, target.Image.Height, target.Image);
-            // A new random Individual is made on every click and the previous one is dropped. It
-            // is sized to the target so scoring stays inside both bitmaps.
+            // A new random Individual is made on every click and the previous one's image is
+            // disposed. It is sized to the target so scoring stays inside both bitmaps.
+            Image previous = toScore.Image;
             toScore.Image = test.TheImage;
+            previous?.Dispose();
             tbScore.Text = test.Score.ToString();
         }
     }

@@ -92,9 +92,12 @@ namespace Scoring
                 // SourceOver blends each translucent triangle onto what lies beneath, so later
                 // array entries paint on top.
                 graphics.CompositingMode = CompositingMode.SourceOver;
+                brush.Dispose();
                 brush = new SolidBrush(triangles[i].Color);
                 graphics.FillPolygon(brush, triangles[i].Points);           
             }
+            brush.Dispose();
+            graphics.Dispose();
         }
 
             // score an individual, compare between to the target image

@@ -127,8 +127,8 @@ namespace Tests
                 Assert.InRange(quad.Color.A, 50, 130);
                 foreach (Point p in quad.Points)
                 {
-                    Assert.InRange(p.X, 0, 40);
-                    Assert.InRange(p.Y, 0, 30);
+                    Assert.InRange(p.X, 0, 39);
+                    Assert.InRange(p.Y, 0, 29);
                 }
             }
         }

@@ -119,8 +119,11 @@ namespace Polygons
                 t = new Quadrilateral(this.Width, this.Height);
                 pts = t.Points;
                 c = t.Color;
+                b.Dispose();
                 b = new SolidBrush(c);
             }
+            b.Dispose();
+            gfx.Dispose();
         }
 
         

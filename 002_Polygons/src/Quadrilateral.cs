@@ -207,12 +207,12 @@ namespace Polygons
                     x = Points[i].X;
                     int pointShift = RndNumGen.Next(-1 * pointLimit, pointLimit + 1);
                     x = x + pointShift;
-                    // Below 0 becomes 0; above width becomes width-1.
+                    // Below 0 becomes 0; width or above becomes width-1.
                     if (x < 0)
                     {
                         x = 0;
                     }
-                    if (x > width)
+                    if (x >= width)
                     {
                         x = width - 1;
                     }
@@ -224,7 +224,7 @@ namespace Polygons
                     {
                         y = 0;
                     }
-                    if (y > height)
+                    if (y >= height)
                     {
                         y = height - 1;
                     }

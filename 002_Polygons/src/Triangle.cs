@@ -39,18 +39,15 @@ namespace Polygons
             int pointX;
             int pointY;
             Point point;
-            // A new Random is seeded from the system tick count, so triangles built within the
-            // same tick get identical corners.
-            Random rnd = new Random();
 
             Console.WriteLine("before loop");
             for (int i=0; i < POINTS_SIZE; i++)
             {
                 // The upper bound is exclusive: x lies in 0..width-1 and y in 0..height-1; a
                 // negative width or height throws.
-                pointX = rnd.Next(0, width);
+                pointX = RndNumGen.Next(0, width);
                 Console.WriteLine("pointX: " + pointX.ToString());
-                pointY = rnd.Next(0, height);
+                pointY = RndNumGen.Next(0, height);
                 Console.WriteLine("pointY: " + pointY.ToString());
                 point = new Point(pointX, pointY);
                 points[i] = point;
@@ -62,16 +59,15 @@ namespace Polygons
         {
             Console.WriteLine("in GenerateColor");
             int a, r, g, b;
-            Random rnd = new Random();
 
             // Alpha comes out 50..129 and each channel 0..254, since upper bounds are exclusive.
-            a = rnd.Next(MIN_A, MAX_A);
+            a = RndNumGen.Next(MIN_A, MAX_A);
             Console.WriteLine("a:" + a.ToString());
-            r = rnd.Next(MIN_RGB, MAX_RGB);
+            r = RndNumGen.Next(MIN_RGB, MAX_RGB);
             Console.WriteLine("r:" + r.ToString());
-            g = rnd.Next(MIN_RGB, MAX_RGB);
+            g = RndNumGen.Next(MIN_RGB, MAX_RGB);
             Console.WriteLine("g:" + g.ToString());
-            b = rnd.Next(MIN_RGB, MAX_RGB);
+            b = RndNumGen.Next(MIN_RGB, MAX_RGB);
             Console.WriteLine("b:" + b.ToString());
             Color = Color.FromArgb(a, r, g, b);
         }

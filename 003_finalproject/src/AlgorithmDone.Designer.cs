@@ -10,6 +10,10 @@ namespace final_project
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                pbTarget.Image?.Dispose();
+            }
             base.Dispose(disposing);
         }
 

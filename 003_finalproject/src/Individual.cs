@@ -98,9 +98,12 @@ namespace final_project
             for (int triangle = 0; triangle < num_triangles; triangle++)
             {
                 g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
+                blueBrush.Dispose();
                 blueBrush = new SolidBrush(Triangles[triangle].Color);
                 g.FillPolygon(blueBrush, triangles[triangle].Points);
             }
+            blueBrush.Dispose();
+            g.Dispose();
         }
 
         public void scoreIndividual(Image target) 

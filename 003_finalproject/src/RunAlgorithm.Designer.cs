@@ -10,6 +10,11 @@ namespace final_project
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                target?.Dispose();
+                pbTarget.Image?.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -18,6 +18,7 @@ namespace final_project
         private int best;               // # fittest individuals to carry over
         private int mutants;            // # mutants per generation
         private int crossovers;         // # crossovers per generation
+        private Image target;           // target image, loaded once for scoring
 
         // POPULATIONS
         private Individual[] currentPopulation;     // individuals currently in play
@@ -74,8 +75,9 @@ namespace final_project
             tbxTimeElapsed.Text = elapsedTime.ToString();
 
             // DETERMINE IMAGE DIMENSIONS
-            imageWidth = Image.FromFile(FilePath).Width;
-            imageHeight = Image.FromFile(FilePath).Height;
+            target = Image.FromFile(FilePath);
+            imageWidth = target.Width;
+            imageHeight = target.Height;
 
             generationCount = 0;
             tbxGenerations.Text = generationCount.ToString();
@@ -191,7 +193,7 @@ namespace final_project
 
                     // Mutate that individual 
                     nextPopulation[nextPopIndex].mutateIndividual(imageWidth, 
-                        imageHeight, Image.FromFile(FilePath), 
+                        imageHeight, target, 
                         Polygons, POINT_LIMIT, HUE_LIMIT);
 
                     nextPopIndex++;
@@ -203,7 +205,7 @@ namespace final_project
                     // Create a new individual for spot in index
                     nextPopulation[nextPopIndex] =
                         new Individual(imageWidth, imageHeight, 
-                        Polygons, Image.FromFile(FilePath));
+                        Polygons, target);
 
                     // Select parent A, B
                     SelectParents();
@@ -212,7 +214,7 @@ namespace final_project
                     nextPopulation[nextPopIndex].
                         crossoverIndividual(currentPopulation[parentAindex], 
                         currentPopulation[parentBindex],
-                        Image.FromFile(FilePath), Polygons);
+                        target, Polygons);
 
                     nextPopIndex++;
                 }
@@ -299,7 +301,7 @@ namespace final_project
             {
                 currentPopulation[i] = 
                     new Individual(imageWidth, imageHeight, 
-                    Polygons, Image.FromFile(FilePath));
+                    Polygons, target);
             }
 
             // SORT ASC

@@ -47,6 +47,12 @@ namespace Tests
         {
             using (Form2 form = Start())
             {
+                // empty boxes only ask for the numbers
+                Ui.Dismiss();
+                Ui.Click(form, "genBtn");
+                Assert.True(Ui.Find<Button>(form, "genBtn").Enabled);
+                Assert.True(Ui.Find<GroupBox>(form, "gbxPolygons").Enabled);
+
                 Run(form, "3");
                 var current = (Individual[])Ui.Field(form, "genCur");
                 Assert.Equal(50, current.Length);
@@ -67,6 +73,7 @@ namespace Tests
         {
             using (Form2 form = Start())
             {
+                Ui.Click(form, "cancelBtn");
                 Ui.Find<TextBox>(form, "tbxGenNum").Text = "1000";
                 Ui.Find<TextBox>(form, "tbxPoint").Text = "15";
                 Ui.Find<TextBox>(form, "tbxHue").Text = "30";
@@ -100,6 +107,11 @@ namespace Tests
         {
             using (Form2 form = Start())
             {
+                // before any run there is nothing to build from, score or step through
+                Ui.Click(form, "generateBtn");
+                Ui.Click(form, "scoreBtn");
+                Ui.Click(form, "next");
+
                 Run(form, "1");
                 var current = (Individual[])Ui.Field(form, "genCur");
                 Ui.Click(form, "generateBtn");
@@ -131,11 +143,13 @@ namespace Tests
                     Ui.Click(form, "next");
                 Assert.Equal(next[49].Score.ToString(), Ui.Text(form, "textBox2"));
                 Assert.False(Ui.Find<Button>(form, "next").Enabled);
+                Ui.Click(form, "generateBtn");
 
                 for (int i = 50; i >= 0; i--)
                     Ui.Click(form, "prev");
                 Assert.Equal(current[0].Score.ToString(), Ui.Text(form, "textBox1"));
                 Assert.False(Ui.Find<Button>(form, "prev").Enabled);
+                Ui.Click(form, "generateBtn");
             }
         }
 
@@ -241,8 +255,8 @@ namespace Tests
                 Assert.InRange(triangle.Color.A, 50, 130);
                 foreach (Point p in triangle.Points)
                 {
-                    Assert.InRange(p.X, 0, 40);
-                    Assert.InRange(p.Y, 0, 30);
+                    Assert.InRange(p.X, 0, 39);
+                    Assert.InRange(p.Y, 0, 29);
                 }
             }
         }

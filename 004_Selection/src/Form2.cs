@@ -60,6 +60,13 @@ namespace Selection
 
         private async void generationsClick(object sender, EventArgs e)
         {
+            int number;
+            if (!int.TryParse(tbxGenNum.Text, out number) || !int.TryParse(tbxPoint.Text, out number)
+                || !int.TryParse(tbxHue.Text, out number))
+            {
+                MessageBox.Show("Type the generations, point limit and hue limit.");
+                return;
+            }
             gbxPolygons.Enabled = false;
             
             genCur = new Individual[size];
@@ -96,8 +103,7 @@ namespace Selection
             cancel = new System.Threading.CancellationTokenSource();
             var token = cancel.Token;
 
-            // Convert.ToInt32 throws FormatException on empty or non-numeric text. A null string
-            // becomes 0.
+            // The boxes hold whole numbers, checked above, so Convert.ToInt32 does not throw.
             numGen = Convert.ToInt32(tbxGenNum.Text);
             pBar.Maximum = numGen;
             pointLimit = Convert.ToInt32(tbxPoint.Text);
@@ -164,7 +170,7 @@ namespace Selection
                     }
                     else
                     {
-                        index1 = RndNumGen.Next(0, size - 1);
+                        index1 = RndNumGen.Next(0, size);
                     }
 
                     genNext[index2] = new Individual(genCur[index1], width, height);
@@ -241,11 +247,14 @@ namespace Selection
 
         private void cancelClick(object sender, EventArgs e)
         {
-            cancel.Cancel();
+            cancel?.Cancel();
         }
 
         private void generateClick(object sender, EventArgs e)
         {
+            // Before the first run there is no generation to build from.
+            if (genCur == null)
+                return;
             genNext = new Individual[size];
             index2 = 0;
             for (int i = 0; i < best; i++)
@@ -256,7 +265,7 @@ namespace Selection
 
             for (int i = 0; i < mutate; i++)
             {
-                index1 = RndNumGen.Next(0, size - 1);
+                index1 = RndNumGen.Next(0, size);
                 genNext[index2] = new Individual(genCur[index1], width, height);
                 genNext[index2].mutateIndividual2(width, height, target, mutateProb);
                 index2++;
@@ -277,6 +286,8 @@ namespace Selection
 
         private void scoreClick(object sender, EventArgs e)
         {
+            if (genCur == null)
+                return;
             for (int i = 0; i < size; i++)
             {
                 Console.WriteLine("check" + i + " score: " + genCur[i].Score);
@@ -304,8 +315,10 @@ namespace Selection
 
         private void prevClick(object sender, EventArgs e)
         {
-            // Decrements before the bounds check, so imageCount can end at -1 once the button is
-            // disabled.
+            if (genNext == null)
+                return;
+            // Decrements before the bounds check; past the first image it goes back to 0 and the
+            // button is disabled.
             imageCount--;
             if (imageCount >= 0)
             {
@@ -316,12 +329,17 @@ namespace Selection
                 textBox2.Text = genNext[imageCount].Score.ToString();
             }
             else
+            {
+                imageCount = 0;
                 prev.Enabled = false;
+            }
         }
 
         private void nextClick(object sender, EventArgs e)
         {
-            // Increments before the check, so imageCount can reach size.
+            if (genNext == null)
+                return;
+            // Increments before the check; past the last image it goes back to size - 1.
             imageCount++;
             if (imageCount < size)
             {
@@ -332,7 +350,10 @@ namespace Selection
                 textBox2.Text = genNext[imageCount].Score.ToString();
             }
             else
+            {
+                imageCount = size - 1;
                 next.Enabled = false;
+            }
         }
 
         void SortArray(Individual[] array)

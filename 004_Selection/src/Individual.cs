@@ -108,9 +108,12 @@ namespace Selection
                 // SourceOver blends each triangle over what is already drawn, so later triangles
                 // sit on top and reordering the array changes the image.
                 canvas.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
+                brush.Dispose();
                 brush = new System.Drawing.SolidBrush(triangles[i].Color);
                 canvas.FillPolygon(brush, triangles[i].Points);
             }
+            brush.Dispose();
+            canvas.Dispose();
         }
         /// <summary>
         /// Sums |R|+|G|+|B| differences over a fifth of the pixels; lower means closer, and alpha
@@ -217,10 +220,10 @@ namespace Selection
             int placeHolder = 0;
             while(count < numberOfTriangleMutations)
             {
-                // Indices come from 0..123, and the loop ends only once enough distinct ones are
+                // Indices come from 0..124, and the loop ends only once enough distinct ones are
                 // found, so the count must stay well inside that range.
-                placeHolder = RndNumGen.Next(0, NUM_TRIANGLES - 1);
-                if (!Array.Exists(triangleList, element => element == placeHolder))
+                placeHolder = RndNumGen.Next(0, NUM_TRIANGLES);
+                if (Array.IndexOf(triangleList, placeHolder, 0, count) < 0)
                 {
                     triangleList[count] = placeHolder;
                     count++;
@@ -246,8 +249,8 @@ namespace Selection
             int placeHolder = 0;
             while (count < numberOfTriangleMutations)
             {
-                placeHolder = RndNumGen.Next(0, NUM_TRIANGLES - 1);
-                if (!Array.Exists(triangleList, element => element == placeHolder))
+                placeHolder = RndNumGen.Next(0, NUM_TRIANGLES);
+                if (Array.IndexOf(triangleList, placeHolder, 0, count) < 0)
                 {
                     triangleList[count] = placeHolder;
                     count++;

@@ -201,7 +201,7 @@ namespace Selection
                     {
                         tempX = 0;
                     }
-                    if (tempX > width)
+                    if (tempX >= width)
                     {
                         tempX = width - 1;
                     }
@@ -212,7 +212,7 @@ namespace Selection
                     {
                         tempY = 0;
                     }
-                    if (tempY > height)
+                    if (tempY >= height)
                     {
                         tempY = height - 1;
                     }

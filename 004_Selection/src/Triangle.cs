@@ -213,7 +213,7 @@ namespace Selection
                     {
                         tempX = 0;
                     }
-                    if(tempX > width)
+                    if(tempX >= width)
                     {
                         tempX = width - 1;
                     }
@@ -224,7 +224,7 @@ namespace Selection
                     {
                         tempY = 0;
                     }
-                    if (tempY > height)
+                    if (tempY >= height)
                     {
                         tempY = height - 1;
                     }

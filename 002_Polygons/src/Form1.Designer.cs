@@ -10,6 +10,11 @@ namespace Polygons
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                graphics.Dispose();
+                bitmap.Dispose();
+            }
             base.Dispose(disposing);
         }
 

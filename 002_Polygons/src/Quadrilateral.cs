@@ -54,9 +54,9 @@ namespace Polygons
             {
                 // Offsets run from -width/2 to width/2 - 1; for example, width 702 gives
                 // -351..350.
-                int maxXrange = (-1 * (width / 2));
-                int minXrange = width / 2;
-                int xOffset = RndNumGen.Next(maxXrange, minXrange);
+                int minXrange = (-1 * (width / 2));
+                int maxXrange = width / 2;
+                int xOffset = RndNumGen.Next(minXrange, maxXrange);
                 resultX = pointX + xOffset;
                 // Clamping to 0..width-1 keeps corners inside the area; for example, 600 + 300 =
                 // 900 becomes 701.
@@ -69,9 +69,9 @@ namespace Polygons
                     resultX = width-1;
                 }
 
-                int maxYrange = (-1 * (height / 2));
-                int minYrange = height / 2;
-                int yOffset = RndNumGen.Next(maxYrange, minYrange);
+                int minYrange = (-1 * (height / 2));
+                int maxYrange = height / 2;
+                int yOffset = RndNumGen.Next(minYrange, maxYrange);
                 resultY = pointY + yOffset;
                 if (resultY < 0)
                 {

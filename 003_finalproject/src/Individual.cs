@@ -65,16 +65,16 @@ namespace final_project
         public Individual(Individual toCopy, int width, int height, int num_triangles)
         {
             Triangles = new Triangle[num_triangles];
-            for (int Jay = 0; Jay < num_triangles; Jay++)
+            for (int j = 0; j < num_triangles; j++)
             {
-                Triangles[Jay] = new Triangle(width, height);
-                Triangles[Jay].Points = new Point[3];
+                Triangles[j] = new Triangle(width, height);
+                Triangles[j].Points = new Point[3];
                 for (int i = 0; i < 3; i++)
                 {
-                    Triangles[Jay].Points[i].X = toCopy.Triangles[Jay].Points[i].X;
-                    Triangles[Jay].Points[i].Y = toCopy.Triangles[Jay].Points[i].Y;
+                    Triangles[j].Points[i].X = toCopy.Triangles[j].Points[i].X;
+                    Triangles[j].Points[i].Y = toCopy.Triangles[j].Points[i].Y;
                 }
-                Triangles[Jay].Color = toCopy.Triangles[Jay].Color;
+                Triangles[j].Color = toCopy.Triangles[j].Color;
             }
             Score = toCopy.Score;
 
@@ -82,27 +82,27 @@ namespace final_project
             createBitmap(num_triangles);
         }
 
-        public void generateTriangles(int width, int height, int num_Triangles)
+        public void generateTriangles(int width, int height, int num_triangles)
         {
-            for (int Jay = 0; Jay < num_Triangles; Jay++)
+            for (int j = 0; j < num_triangles; j++)
             {
-                triangles[Jay] = new Triangle(width, height);
+                triangles[j] = new Triangle(width, height);
             }
         }
         
         public void createBitmap(int num_triangles)
         {
-            SolidBrush blueBrush = new SolidBrush(Color.CornflowerBlue);
+            SolidBrush brush = new SolidBrush(Color.CornflowerBlue);
             Graphics g = Graphics.FromImage(image);
             g.Clear(Color.White);
             for (int triangle = 0; triangle < num_triangles; triangle++)
             {
                 g.CompositingMode = System.Drawing.Drawing2D.CompositingMode.SourceOver;
-                blueBrush.Dispose();
-                blueBrush = new SolidBrush(Triangles[triangle].Color);
-                g.FillPolygon(blueBrush, triangles[triangle].Points);
+                brush.Dispose();
+                brush = new SolidBrush(Triangles[triangle].Color);
+                g.FillPolygon(brush, triangles[triangle].Points);
             }
-            blueBrush.Dispose();
+            brush.Dispose();
             g.Dispose();
         }
 

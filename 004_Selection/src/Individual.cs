@@ -127,7 +127,7 @@ namespace Selection
             int width = targetImage.Width;
             int height = targetImage.Height;
             System.Drawing.Color targetPixel, individualPixel;
-            int regPixelNum = 0;
+            int sum = 0;
             for (int x = 0; x < width; x++)
             {
                 // Each column starts at x % 5 and steps by 5, giving a diagonal lattice: column 7
@@ -137,12 +137,12 @@ namespace Selection
                 {
                     targetPixel = targetImage.GetPixel(x, y);
                     individualPixel = individualImage.GetPixel(x, y);
-                    regPixelNum += Math.Abs(targetPixel.R - individualPixel.R)
-                                 + Math.Abs(targetPixel.G - individualPixel.G)
-                                 + Math.Abs(targetPixel.B - individualPixel.B);
+                    sum += Math.Abs(targetPixel.R - individualPixel.R)
+                         + Math.Abs(targetPixel.G - individualPixel.G)
+                         + Math.Abs(targetPixel.B - individualPixel.B);
                 }
             }
-            Score = regPixelNum;
+            Score = sum;
         }
         /// <summary>
         /// Same measure over every other column and every row, half the pixels.
@@ -154,19 +154,19 @@ namespace Selection
             int width = targetImage.Width;
             int height = targetImage.Height;
             System.Drawing.Color targetPixel, individualPixel;
-            int regPixelNum = 0;
+            int sum = 0;
             for (int y = 0; y < height; y++)
             {
                 for (int x = 0; x < width; x = 2 + x)
                 {
                     targetPixel = targetImage.GetPixel(x, y);
                     individualPixel = individualImage.GetPixel(x, y);
-                    regPixelNum += Math.Abs(targetPixel.R - individualPixel.R)
-                                 + Math.Abs(targetPixel.G - individualPixel.G)
-                                 + Math.Abs(targetPixel.B - individualPixel.B);
+                    sum += Math.Abs(targetPixel.R - individualPixel.R)
+                         + Math.Abs(targetPixel.G - individualPixel.G)
+                         + Math.Abs(targetPixel.B - individualPixel.B);
                 }
             }
-            Score = regPixelNum;
+            Score = sum;
         }
         /// <summary>
         /// Same measure over every pixel. The int sum holds while width * height * 765 stays below
@@ -179,19 +179,19 @@ namespace Selection
             int width = targetImage.Width;
             int height = targetImage.Height;
             System.Drawing.Color targetPixel, individualPixel;
-            int regPixelNum = 0;
+            int sum = 0;
             for(int y = 0; y < height; y ++)
             {
                 for(int x = 0; x < width; x++)
                 {
                     targetPixel = targetImage.GetPixel(x, y);
                     individualPixel = individualImage.GetPixel(x, y);
-                    regPixelNum += Math.Abs(targetPixel.R - individualPixel.R)
-                                 + Math.Abs(targetPixel.G - individualPixel.G)
-                                 + Math.Abs(targetPixel.B - individualPixel.B);
+                    sum += Math.Abs(targetPixel.R - individualPixel.R)
+                         + Math.Abs(targetPixel.G - individualPixel.G)
+                         + Math.Abs(targetPixel.B - individualPixel.B);
                 }
             }
-            Score = regPixelNum;
+            Score = sum;
         }
         /// <summary>
         /// Nudges every triangle.

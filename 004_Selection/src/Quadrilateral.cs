@@ -94,9 +94,9 @@ namespace Selection
             // clamps can later reach 130 and 255.
             int alpha = RndNumGen.Next(MIN_A, MAX_A);
             int red = RndNumGen.Next(MIN_RGB, MAX_RGB);
-            int blue = RndNumGen.Next(MIN_RGB, MAX_RGB);
             int green = RndNumGen.Next(MIN_RGB, MAX_RGB);
-            Color = System.Drawing.Color.FromArgb(alpha, red, blue, green);
+            int blue = RndNumGen.Next(MIN_RGB, MAX_RGB);
+            Color = System.Drawing.Color.FromArgb(alpha, red, green, blue);
         }
         /// <summary>
         /// Each of A, R, G, B and each corner changes independently with chance 1/2, by up to

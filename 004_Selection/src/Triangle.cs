@@ -100,9 +100,9 @@ namespace Selection
             //generate random values
             int alpha = RndNumGen.Next(MIN_A, MAX_A);
             int red = RndNumGen.Next(MIN_RGB, MAX_RGB);
-            int blue = RndNumGen.Next(MIN_RGB, MAX_RGB);
             int green = RndNumGen.Next(MIN_RGB, MAX_RGB);
-            Color = System.Drawing.Color.FromArgb(alpha, red, blue, green);
+            int blue = RndNumGen.Next(MIN_RGB, MAX_RGB);
+            Color = System.Drawing.Color.FromArgb(alpha, red, green, blue);
         }
         //limits are delta values
         public void Mutate(int width, int height, int pointLimit, int hueLimit)

@@ -45,10 +45,10 @@ namespace Scoring
         {
             // The upper bound is exclusive, so each channel is 0 to 254. Alpha 0 draws an
             // invisible triangle.
-            int alpha = RndNumGen.Next(0, MAX_ARGB);
-            int red = RndNumGen.Next(0, MAX_ARGB);
-            int green = RndNumGen.Next(0, MAX_ARGB);
-            int blue = RndNumGen.Next(0, MAX_ARGB);
+            int alpha = RndNumGen.Next(MIN_ARGB, MAX_ARGB);
+            int red = RndNumGen.Next(MIN_ARGB, MAX_ARGB);
+            int green = RndNumGen.Next(MIN_ARGB, MAX_ARGB);
+            int blue = RndNumGen.Next(MIN_ARGB, MAX_ARGB);
 
             Color = Color.FromArgb(alpha, red, green, blue);
         }

@@ -234,26 +234,26 @@ namespace final_project
                 {
                     // Create folder of best images as program loops
                     String fileName = generationCount.ToString() + "_" +
-                        nextPopulation[0].Score + ".png";
+                        nextPopulation[BEST].Score + ".png";
                     String fullPath = Path.
                         Combine(folderPath, fileName);
 
-                    nextPopulation[0].TheImage.
+                    nextPopulation[BEST].TheImage.
                         Save(fullPath, System.Drawing.Imaging.ImageFormat.Png);
                 }
 
                 // SHOW BEST IMAGE EVERY 20TH LOOP
-                if (generationCount % POINT_LIMIT == 0)
+                if (generationCount % 20 == 0)
                 {
-                    pbBest.Image = (Image)nextPopulation[0].TheImage;
-                    tbxBestScore.Text = nextPopulation[0].Score.ToString();
+                    pbBest.Image = (Image)nextPopulation[BEST].TheImage;
+                    tbxBestScore.Text = nextPopulation[BEST].Score.ToString();
                 }
 
                 // EXCHANGE CURRENT POP WITH NEXT POP
                 NextGeneration(nextPopulation, currentPopulation, Individuals);
 
                 // Keep track of the new current best to check for stop
-                currentBest = currentPopulation[0].Score;
+                currentBest = currentPopulation[BEST].Score;
 
                 // Iterate generation counter;
                 generationCount++;
@@ -308,25 +308,25 @@ namespace final_project
             SortArray(currentPopulation);
 
             // DISPLAY BEST ONE
-            pbBest.Image = (Image)currentPopulation[0].TheImage;
+            pbBest.Image = (Image)currentPopulation[BEST].TheImage;
             Console.WriteLine ("Initial best score..." 
-                + currentPopulation[0].Score.ToString());
-            tbxBestScore.Text = currentPopulation[0].Score.ToString();
+                + currentPopulation[BEST].Score.ToString());
+            tbxBestScore.Text = currentPopulation[BEST].Score.ToString();
 
             // Best score and stopping condition
-            bestScore = currentPopulation[0].Score;
-            currentBest = currentPopulation[0].Score;
+            bestScore = currentPopulation[BEST].Score;
+            currentBest = currentPopulation[BEST].Score;
             // The stopping threshold is fixed once from the initial population's best score and is
             // not recomputed when a run resumes.
             toStop = (int)(bestScore * 0.1);
 
             // SAVE FIRST IMAGE TO FOLDER
             String fileName = generationCount.ToString() + "BEST_" +
-                currentPopulation[0].Score.ToString() + ".png";
+                currentPopulation[BEST].Score.ToString() + ".png";
             String fullPath = Path.
                 Combine(folderPath, fileName);
 
-            currentPopulation[0].TheImage.
+            currentPopulation[BEST].TheImage.
                 Save(fullPath, System.Drawing.Imaging.ImageFormat.Png);
 
         }
@@ -374,8 +374,8 @@ namespace final_project
             AlgorithmDone algorithmForm = new AlgorithmDone();
 
             algorithmForm.FilePath = FilePath;
-            algorithmForm.LastBestImage = currentPopulation[0].TheImage;
-            algorithmForm.LastBestScore = currentPopulation[0].Score;
+            algorithmForm.LastBestImage = currentPopulation[BEST].TheImage;
+            algorithmForm.LastBestScore = currentPopulation[BEST].Score;
             algorithmForm.Individuals = Individuals;
             algorithmForm.Polygons = Polygons;
             algorithmForm.Best = Best;

@@ -133,9 +133,9 @@ namespace Selection
             {
                 offset = RndNumGen.Next(-1 * hueLimit, hueLimit + 1);
                 newR = Color.R + offset;
-                if (newR < 0)
+                if (newR < MIN_RGB)
                 {
-                    newR = 0;
+                    newR = MIN_RGB;
                 }
                 if (newR > MAX_RGB)
                 {
@@ -152,9 +152,9 @@ namespace Selection
             {
                 offset = RndNumGen.Next(-1 * hueLimit, hueLimit + 1);
                 newG = Color.G + offset;
-                if (newG < 0)
+                if (newG < MIN_RGB)
                 {
-                    newG = 0;
+                    newG = MIN_RGB;
                 }
                 if (newG > MAX_RGB)
                 {
@@ -171,9 +171,9 @@ namespace Selection
             {
                 offset = RndNumGen.Next(-1 * hueLimit, hueLimit + 1);
                 newB = Color.B + offset;
-                if (newB < 0)
+                if (newB < MIN_RGB)
                 {
-                    newB = 0;
+                    newB = MIN_RGB;
                 }
                 if (newB > MAX_RGB)
                 {

@@ -35,8 +35,7 @@ namespace Scoring
                 // the bitmap. Points may repeat, giving a triangle that fills little or nothing.
                 int pointX = RndNumGen.Next(0, width);
                 int pointY = RndNumGen.Next(0, height);
-                Point newPoint = new Point(pointX, pointY);
-                points[i] = newPoint;
+                points[i] = new Point(pointX, pointY);
             }           
         }
 

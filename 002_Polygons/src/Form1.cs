@@ -69,14 +69,12 @@ namespace Polygons
                     pts[j] = new Point(x, y);
                 }
 
-                Color c = new Color();
                 // Next(0, 255) yields 0..254, so alpha can be 0 and a triangle invisible.
                 int a = rnd.Next(0, 255);
                 int r = rnd.Next(0, 255);
                 int g = rnd.Next(0, 255);
                 int bl = rnd.Next(0, 255);
-                c = Color.FromArgb(a, r, g, bl);
-                b.Color = c;
+                b.Color = Color.FromArgb(a, r, g, bl);
 
                 gfx.CompositingMode =
                 System.Drawing.Drawing2D.CompositingMode.SourceOver;

@@ -46,8 +46,7 @@ namespace Polygons
             // is below the lower.
             int pointX = RndNumGen.Next(0, width);
             int pointY = RndNumGen.Next(0, height);
-            Point point = new Point(pointX, pointY);
-            points[0] = point;
+            points[0] = new Point(pointX, pointY);
 
             int resultX, resultY;
             for (int i=1; i < POINTS_SIZE; i++)
@@ -82,8 +81,7 @@ namespace Polygons
                     resultY = height-1;
                 }
 
-                point = new Point(resultX, resultY);
-                points[i] = point;
+                points[i] = new Point(resultX, resultY);
             }
 
         }

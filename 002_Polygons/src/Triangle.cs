@@ -38,7 +38,6 @@ namespace Polygons
             Console.WriteLine("in GeneratePoints");
             int pointX;
             int pointY;
-            Point point;
 
             Console.WriteLine("before loop");
             for (int i=0; i < POINTS_SIZE; i++)
@@ -49,8 +48,7 @@ namespace Polygons
                 Console.WriteLine("pointX: " + pointX.ToString());
                 pointY = RndNumGen.Next(0, height);
                 Console.WriteLine("pointY: " + pointY.ToString());
-                point = new Point(pointX, pointY);
-                points[i] = point;
+                points[i] = new Point(pointX, pointY);
             }
 
         }

@@ -111,10 +111,9 @@ namespace final_project
             cancel = new CancellationTokenSource();
             var token = cancel.Token;
 
-            var running = RunningAlgorithm(token);
             try
             {
-                await running;
+                await RunningAlgorithm(token);
             }
             catch (OperationCanceledException)
             {
@@ -245,7 +244,7 @@ namespace final_project
                 // SHOW BEST IMAGE EVERY 20TH LOOP
                 if (generationCount % 20 == 0)
                 {
-                    pbBest.Image = (Image)nextPopulation[BEST].TheImage;
+                    pbBest.Image = nextPopulation[BEST].TheImage;
                     tbxBestScore.Text = nextPopulation[BEST].Score.ToString();
                 }
 
@@ -308,7 +307,7 @@ namespace final_project
             SortArray(currentPopulation);
 
             // DISPLAY BEST ONE
-            pbBest.Image = (Image)currentPopulation[BEST].TheImage;
+            pbBest.Image = currentPopulation[BEST].TheImage;
             Console.WriteLine ("Initial best score..." 
                 + currentPopulation[BEST].Score.ToString());
             tbxBestScore.Text = currentPopulation[BEST].Score.ToString();

@@ -46,7 +46,7 @@ namespace Selection
             InitializeComponent();
             // These boxes only show the current counts. The generation loop uses the fields, not
             // the box text.
-            tbBest.Text = (best).ToString();
+            tbBest.Text = best.ToString();
             tbM.Text = mutate.ToString();
             tbC.Text = crossover.ToString();
             target = Image.FromFile("balloons.bmp");
@@ -82,11 +82,10 @@ namespace Selection
             for (int i = 0; i < size; i++)
             {
                
-                int x = genCur[i].Score;
-                Console.Write(x + " ");
+                Console.Write(genCur[i].Score + " ");
             }
 
-            pbGen2.Image = (Image)genCur[0].TheImage;
+            pbGen2.Image = genCur[0].TheImage;
 
             if (first)
             {
@@ -112,10 +111,9 @@ namespace Selection
             start = DateTime.Now;
             // Any later run builds a fresh random population, so evolution restarts rather than
             // continuing.
-            var running = RunningAlg(progress, token);
             try
             {
-                await running;
+                await RunningAlg(progress, token);
             }
             catch (OperationCanceledException)
             {
@@ -123,7 +121,7 @@ namespace Selection
             genBtn.Enabled = true;
             current = DateTime.Now;
 
-            pbGen2.Image = (Image)genCur[0].TheImage;
+            pbGen2.Image = genCur[0].TheImage;
             scoreTb.Text = genCur[0].Score.ToString();
 
             timeElapsed = current - start;
@@ -218,7 +216,7 @@ namespace Selection
                 // snapshots are not overwritten.
                 if(j % 50 == 0)
                 {
-                    string pathString = Path.Combine(System.Environment.CurrentDirectory.ToString(), "ballons" + genCount + ".png");
+                    string pathString = Path.Combine(System.Environment.CurrentDirectory, "ballons" + genCount + ".png");
                     genNext[0].TheImage.Save(pathString, ImageFormat.Png);
 
                 }
@@ -232,8 +230,7 @@ namespace Selection
 
             for (int i = 0; i < size; i++)
             {
-                int x = genCur[i].Score;
-                Console.Write(x + " ");
+                Console.Write(genCur[i].Score + " ");
             }
             Console.WriteLine();
         }
@@ -280,8 +277,8 @@ namespace Selection
                 index2++;
             }
 
-            pbGen1.Image = (Image)genCur[imageCount].TheImage;
-            pbGen2.Image = (Image)genNext[imageCount].TheImage;
+            pbGen1.Image = genCur[imageCount].TheImage;
+            pbGen2.Image = genNext[imageCount].TheImage;
         }
 
         private void scoreClick(object sender, EventArgs e)
@@ -323,9 +320,9 @@ namespace Selection
             if (imageCount >= 0)
             {
                 next.Enabled = true;
-                pbGen1.Image = (Image)genCur[imageCount].TheImage;
+                pbGen1.Image = genCur[imageCount].TheImage;
                 textBox1.Text = genCur[imageCount].Score.ToString();
-                pbGen2.Image = (Image)genNext[imageCount].TheImage;
+                pbGen2.Image = genNext[imageCount].TheImage;
                 textBox2.Text = genNext[imageCount].Score.ToString();
             }
             else
@@ -344,9 +341,9 @@ namespace Selection
             if (imageCount < size)
             {
                 prev.Enabled = true;
-                pbGen1.Image = (Image)genCur[imageCount].TheImage;
+                pbGen1.Image = genCur[imageCount].TheImage;
                 textBox1.Text = genCur[imageCount].Score.ToString();
-                pbGen2.Image = (Image)genNext[imageCount].TheImage;
+                pbGen2.Image = genNext[imageCount].TheImage;
                 textBox2.Text = genNext[imageCount].Score.ToString();
             }
             else

@@ -55,8 +55,7 @@ namespace Selection
         {
             int x1 = RndNumGen.Next(0, width);
             int y1 = RndNumGen.Next(0, height);
-            System.Drawing.Point point1 = new System.Drawing.Point(x1, y1);
-            points[0] = point1;
+            points[0] = new System.Drawing.Point(x1, y1);
             for (int i = 1; i < POINTS_SIZE; i++)
             {
                 int lb = -1 * (width / 2);
@@ -84,8 +83,7 @@ namespace Selection
                 {
                     tempY = height - 1;
                 }
-                System.Drawing.Point point = new System.Drawing.Point(tempX, tempY);
-                points[i] = point;
+                points[i] = new System.Drawing.Point(tempX, tempY);
             }
         }
         public void GenerateColor()

@@ -54,8 +54,7 @@ namespace Selection
             //random number for x and y of first point within the specified widith and height of the bitmap
             int x1 = RndNumGen.Next(0, width);
             int y1 = RndNumGen.Next(0, height);
-            System.Drawing.Point point1 = new System.Drawing.Point(x1, y1);
-            points[0] = point1;
+            points[0] = new System.Drawing.Point(x1, y1);
 
             for (int i = 1; i < POINTS_SIZE; i++)
             { 
@@ -86,9 +85,8 @@ namespace Selection
                 {
                     tempY = height - 1;
                 }
-                System.Drawing.Point point = new System.Drawing.Point(tempX, tempY);
                 //adds point to array
-                points[i] = point;
+                points[i] = new System.Drawing.Point(tempX, tempY);
             }
         }
         /// <summary>

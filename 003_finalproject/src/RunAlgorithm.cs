@@ -11,7 +11,7 @@ namespace final_project
 {
     public partial class RunAlgorithm : Form
     {
-        // VARIABLES SET IN TRYITFORM.CS
+        // VARIABLES SET IN SELECTPARAMS.CS
         private string filePath;        // target image
         private int individuals;        // initial source of diversity
         private int polygons;           // tiles per individual
@@ -44,7 +44,7 @@ namespace final_project
 
         CancellationTokenSource cancel;
 
-        // ALLOWS BACK TO TRYITFORM WITHOUT CLOSING DOWN ALL FORMS
+        // ALLOWS BACK TO SELECTPARAMS WITHOUT CLOSING DOWN ALL FORMS
         private bool closedForm = false; 
 
         // FOLDER FOR BEST GENERATIONAL IMAGES
